@@ -84,6 +84,14 @@ namespace GPSProxy
 		}
 
 		/// <summary>
+		/// Starts the program with its main window.
+		/// </summary>
+		static void Main()
+		{
+			Application.Run( new Form1() );
+		}
+
+		/// <summary>
 		/// Satellite bars run from 10 to 70 across 272 pixels starting at x=32, and they start
 		/// empty at 10. The red, lime and yellow panels split that width, so a value of about 24
 		/// reaches the lime band and about 55 the yellow. Bars and labels are added before the
