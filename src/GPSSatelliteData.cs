@@ -32,7 +32,7 @@ namespace GPSProxy
 
 		public void Sort()
 		{
-			Array.Sort( this.satelliteVehicles ) ;
+			Array.Sort( this.satelliteVehicles, 0, this.numSatelliteVehicleEntries ) ;
 		}
 
 		public class SatelliteVehicle : IComparable  

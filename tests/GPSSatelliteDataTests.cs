@@ -51,6 +51,20 @@ namespace GPSProxy.Tests
 		}
 
 		[Fact]
+		public void SortOrdersTheFilledEntriesByPRNAndKeepsTheEmptySlotsLast()
+		{
+			GPSSatelliteData data = Filled( 6, 17, 3, 28, 9 );
+
+			data.Sort();
+
+			Assert.Equal( new[] { 3, 9, 17, 28 }, new[] { data.satelliteVehicles[0].PRN, data.satelliteVehicles[1].PRN,
+				data.satelliteVehicles[2].PRN, data.satelliteVehicles[3].PRN } );
+			Assert.Null( data.satelliteVehicles[4] );
+			Assert.Null( data.satelliteVehicles[5] );
+			Assert.Equal( 28, new GPSSatelliteData( data ).satelliteVehicles[3].PRN );
+		}
+
+		[Fact]
 		public void CompareToWithSomethingThatIsNotAVehicleThrows()
 		{
 			Assert.Throws<InvalidCastException>( () => new SatelliteVehicle().CompareTo( "PRN 5" ) );
