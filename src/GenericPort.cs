@@ -46,8 +46,9 @@ namespace GPSProxy
 		/// </summary>
 		protected void CallOnRead( byte[] data )
 		{
-			if( readHandler != null )
-				readHandler( this, data );
+			ReadEvent handler = readHandler;
+			if( handler != null )
+				handler( this, data );
 		}
 	}
 }
